@@ -752,7 +752,7 @@ namespace _1064nm_LaserControl
 
     private void buttonSetTEMPLDC_Click(object sender, EventArgs e)
     {
-      bool show = !this.groupBoxTLDC.Visible;
+      bool show = this.buttonSetTEMPLDC.Text == "显示电流参数设置";
       this.groupBoxTLDC.Visible = show;
       this.groupBox11.Visible = show;
       this.tabControl1.SelectedTab = show ? this.tabPage2 : this.tabPage1;
