@@ -65,6 +65,8 @@ namespace LaserControl.Tests
         {
           try
           {
+            if (this.Form != null)
+              this.Get<TabControl>("tabControl1").SelectedIndex = 0;
             body();
           }
           catch (Exception e)

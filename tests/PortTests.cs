@@ -1,8 +1,10 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using _1064nm_LaserControl;
 using Xunit;
 
 namespace LaserControl.Tests
@@ -22,12 +24,17 @@ namespace LaserControl.Tests
     {
       this.fx.Run(() =>
       {
-        Assert.Equal(SerialPort.GetPortNames(), this.fx.Get<ComboBox>("comboBox_ctl_port").Items.Cast<string>());
-        Assert.Equal(new[] { "9600", "19200", "38400", "57600", "115200" }, this.fx.Get<ComboBox>("comboBox_ctl_bps").Items.Cast<string>());
-        DataGridView grid = this.fx.Get<DataGridView>("dataGridView1");
-        Assert.Equal(36, grid.Rows.Count);
-        Assert.Equal(new object[] { -55, 100, 200, 200, 4000, "SET" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
-        Assert.Equal(120, grid.Rows[35].Cells[0].Value);
+        using (Form1 form = new Form1())
+        {
+          form.Show();
+          Func<string, object> field = name => typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+          Assert.Equal(SerialPort.GetPortNames(), ((ComboBox)field("comboBox_ctl_port")).Items.Cast<string>());
+          Assert.Equal(new[] { "9600", "19200", "38400", "57600", "115200" }, ((ComboBox)field("comboBox_ctl_bps")).Items.Cast<string>());
+          DataGridView grid = (DataGridView)field("dataGridView1");
+          Assert.Equal(36, grid.Rows.Count);
+          Assert.Equal(new object[] { -55, 100, 200, 200, 4000, "SET" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+          Assert.Equal(120, grid.Rows[35].Cells[0].Value);
+        }
       });
     }
 
@@ -105,6 +112,12 @@ namespace LaserControl.Tests
       });
     }
 
+    // Hands bytes to the receive path as if they had been read from the port.
+    private void Feed(byte[] bytes)
+    {
+      typeof(Form1).GetMethod("TakeBytes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this.fx.Form, new object[] { bytes, bytes.Length });
+    }
+
     [Fact]
     public void AFrameWithAWrongSumChangesNothingAndTheNextFrameIsRead()
     {
@@ -114,13 +127,11 @@ namespace LaserControl.Tests
         ack.Text = "before";
         byte[] good = { 0x55, 0xAA, 0x01, 0x02, (byte)'o', (byte)'k', (byte)(0x01 + 0x02 + 'o' + 'k') };
         byte[] bytes = new byte[] { 0x00, 0x55, 0xAA, 0x01, 0x02, (byte)'b', (byte)'d', 0x00 }.Concat(good.Take(3)).ToArray();
-        this.fx.Form.GetType().GetMethod("TakeBytes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-          .Invoke(this.fx.Form, new object[] { bytes, bytes.Length });
+        this.Feed(bytes);
         Assert.Equal("before", ack.Text);
         Assert.Contains("checksum error", this.fx.LastLine("listBoxRecv"));
         byte[] rest = good.Skip(3).ToArray();
-        this.fx.Form.GetType().GetMethod("TakeBytes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-          .Invoke(this.fx.Form, new object[] { rest, rest.Length });
+        this.Feed(rest);
         Assert.Equal("Version: ok", ack.Text);
       });
     }
