@@ -477,10 +477,10 @@ namespace _1064nm_LaserControl
           break;
         case 0x44:
           v = Unpack("sbwww", data);
-          int row = (v[0] + 55) / 5;
-          if (row >= 0 && row < this.dataGridView1.Rows.Count)
-            for (int column = 1; column <= 4; column++)
-              this.dataGridView1.Rows[row].Cells[column].Value = v[column];
+          foreach (DataGridViewRow row in this.dataGridView1.Rows)
+            if (Convert.ToInt32(row.Cells[0].Value) == v[0])
+              for (int column = 1; column <= 4; column++)
+                row.Cells[column].Value = v[column];
           break;
         case 0x46:
           v = Unpack("sbbb", data);

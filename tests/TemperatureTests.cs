@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -91,7 +92,10 @@ namespace LaserControl.Tests
         Assert.True(this.fx.Until(() => this.fx.Text("labelAck") == "Set OK"));
         Assert.Contains("55 AA 43 09 00 1E", this.fx.LastLine("listBoxSend"));
         row.Cells[2].Value = 50;
+        // Rows in another order, as a click on the sortable QHV header leaves them; then put back.
+        this.Grid.Sort(Comparer<DataGridViewRow>.Create((a, b) => (int)b.Cells[0].Value - (int)a.Cells[0].Value));
         this.ReadAll();
+        this.Grid.Sort(Comparer<DataGridViewRow>.Create((a, b) => (int)a.Cells[0].Value - (int)b.Cells[0].Value));
         Assert.Equal(77, row.Cells[2].Value);
       });
     }
