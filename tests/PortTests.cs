@@ -2,7 +2,6 @@ using System;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using _1064nm_LaserControl;
 using Xunit;
@@ -126,12 +125,10 @@ namespace LaserControl.Tests
         Label ack = this.fx.Get<Label>("labelAck");
         ack.Text = "before";
         byte[] good = { 0x55, 0xAA, 0x01, 0x02, (byte)'o', (byte)'k', (byte)(0x01 + 0x02 + 'o' + 'k') };
-        byte[] bytes = new byte[] { 0x00, 0x55, 0xAA, 0x01, 0x02, (byte)'b', (byte)'d', 0x00 }.Concat(good.Take(3)).ToArray();
-        this.Feed(bytes);
+        this.Feed(new byte[] { 0x00, 0x55, 0xAA, 0x01, 0x02, (byte)'b', (byte)'d', 0x00 }.Concat(good.Take(3)).ToArray());
         Assert.Equal("before", ack.Text);
         Assert.Contains("checksum error", this.fx.LastLine("listBoxRecv"));
-        byte[] rest = good.Skip(3).ToArray();
-        this.Feed(rest);
+        this.Feed(good.Skip(3).ToArray());
         Assert.Equal("Version: ok", ack.Text);
       });
     }

@@ -61,10 +61,9 @@ namespace LaserControl.Tests
         ListBox box = this.fx.Get<ListBox>(log);
         box.Items.Add("first line");
         box.Items.Add("second line");
-        string expected = string.Join("\r\n", box.Items.Cast<string>()).Replace("\r\n", System.Environment.NewLine);
         ContextMenuStrip strip = this.fx.Get<ContextMenuStrip>(menu);
         this.fx.Raise(strip, "OnItemClicked", new ToolStripItemClickedEventArgs(this.fx.Get<ToolStripItem>(copy)));
-        Assert.Equal(expected, Clipboard.GetText());
+        Assert.Equal(string.Join(Environment.NewLine, box.Items.Cast<string>()), Clipboard.GetText());
         this.fx.Raise(strip, "OnItemClicked", new ToolStripItemClickedEventArgs(this.fx.Get<ToolStripItem>(clear)));
         Assert.Empty(box.Items);
       });
