@@ -285,8 +285,8 @@ namespace _1064nm_LaserControl
       this.comboBox_ctl_bps.Items.AddRange(new object[] { "9600", "19200", "38400", "57600", "115200" });
       this.dataGridView1.AllowUserToAddRows = false;
       for (int temperature = -55; temperature <= 120; temperature += 5)
-        this.dataGridView1.Rows.Add(temperature, (int)this.numericUpDownLDCtemp.Value, (int)this.numericUpDownLDQdelaytemp.Value,
-          (int)this.numericUpDownLDwidthtemp.Value, (int)this.numericUpDownLDQHVtemp.Value, "SET");
+        this.dataGridView1.Rows.Add(temperature, V(this.numericUpDownLDCtemp), V(this.numericUpDownLDQdelaytemp),
+          V(this.numericUpDownLDwidthtemp), V(this.numericUpDownLDQHVtemp), "SET");
     }
 
     private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -478,8 +478,8 @@ namespace _1064nm_LaserControl
         case 0x44:
           v = Unpack("sbwww", data);
           foreach (DataGridViewRow row in this.dataGridView1.Rows)
-            if (Convert.ToInt32(row.Cells[0].Value) == v[0])
-              for (int column = 1; column <= 4; column++)
+            if (Convert.ToInt32(row.Cells[this.temp.Index].Value) == v[0])
+              for (int column = this.LDC.Index; column <= this.QHV.Index; column++)
                 row.Cells[column].Value = v[column];
           break;
         case 0x46:
@@ -766,10 +766,10 @@ namespace _1064nm_LaserControl
 
     private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
     {
-      if (e.ColumnIndex < 1 || e.ColumnIndex > 4)
+      if (e.ColumnIndex < this.LDC.Index || e.ColumnIndex > this.QHV.Index)
         return;
       DataGridViewCell cell = this.dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
-      NumericUpDown box = this.GridBoxes()[e.ColumnIndex - 1];
+      NumericUpDown box = this.GridBoxes()[e.ColumnIndex - this.LDC.Index];
       int value;
       if (!int.TryParse(Convert.ToString(cell.Value), out value) || value < box.Minimum || value > box.Maximum)
       {
@@ -794,8 +794,8 @@ namespace _1064nm_LaserControl
     {
       NumericUpDown[] boxes = this.GridBoxes();
       foreach (DataGridViewRow row in this.dataGridView1.SelectedCells.Cast<DataGridViewCell>().Select(cell => cell.OwningRow).Distinct())
-        for (int column = 1; column <= 4; column++)
-          row.Cells[column].Value = V(boxes[column - 1]);
+        for (int column = this.LDC.Index; column <= this.QHV.Index; column++)
+          row.Cells[column].Value = V(boxes[column - this.LDC.Index]);
     }
 
     private void buttonWriteData_Click(object sender, EventArgs e)
@@ -808,7 +808,7 @@ namespace _1064nm_LaserControl
     private void buttonReaddata_Click(object sender, EventArgs e)
     {
       foreach (DataGridViewRow row in this.dataGridView1.Rows)
-        if (!this.Send(0x44, Pack("s", Convert.ToInt32(row.Cells[0].Value))))
+        if (!this.Send(0x44, Pack("s", Convert.ToInt32(row.Cells[this.temp.Index].Value))))
           return;
     }
 
