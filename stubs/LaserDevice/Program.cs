@@ -82,7 +82,7 @@ namespace LaserDevice
     public double EnvironmentTemperature = 25.0;
     public int[] Targets = { 1000, 2500, 4000 };
 
-    private readonly object gate = new object();
+    private readonly object syncRoot = new object();
     private int fd;
     private byte[] ldCurrents = { 90, 90, 90, 90 };
     private byte[] ld2Currents = { 90, 90, 90, 90 };
@@ -126,7 +126,7 @@ namespace LaserDevice
           }
           buffer.RemoveRange(0, frame.Length);
           byte[] data = frame.Skip(4).Take(frame[3]).ToArray();
-          lock (this.gate)
+          lock (this.syncRoot)
           {
             byte[] reply = this.Handle(frame[2], data);
             if (reply == null)
@@ -284,7 +284,7 @@ namespace LaserDevice
       if (hertz == 0)
         this.Send(0x30, this.Result());
       else
-        this.ranging = new Timer(state => { lock (this.gate) { if (this.ranging != null) this.Send(0x30, this.Result()); } }, null, 0, 1000 / hertz);
+        this.ranging = new Timer(state => { lock (this.syncRoot) { if (this.ranging != null) this.Send(0x30, this.Result()); } }, null, 0, 1000 / hertz);
     }
 
     private void StopRanging()
